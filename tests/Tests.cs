@@ -4,7 +4,7 @@ using ElmeZo.Sqlite.WindowsStoreDemo.Data;
 using Xunit;
 
 /// <summary>
-/// One test for each job.
+/// Storage and change notification tests.
 /// </summary>
 public class AlimentoTests
 {

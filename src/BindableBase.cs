@@ -12,9 +12,11 @@ namespace ElmeZo.Sqlite.WindowsStoreDemo.Common
 
     protected void SetProperty<T>(ref T storage, T value, [CallerMemberName] string propertyName = null)
     {
-      if (Equals(storage, value)) return;
-      storage = value;
-      this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+      if (!Equals(storage, value))
+      {
+        storage = value;
+        this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+      }
     }
   }
 }
